@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace ElteRio
@@ -60,5 +62,41 @@ class Varianty
         {1,0,0},{7,0,0},{11,0,0},{8,0,0},{10,0,0},{9,0,0},{1,0,0},{8,0,0},{6,0,0},{3,0,0},{7,0,0},{1,0,0},{7,0,0},{3,11,0},{2,0,0},{2,0,0},{9,0,0},{9,0,0},{5,10,0},{9,0,0},{6,0,0},
         {9,0,0},{7,0,0},{4,0,0},{8,0,0},{4,0,0},{3,11,0},{9,0,0},{-12,0,0},{-12,0,0},{-12,0,0},{8,-12,0},{4,0,0},{11,0,0},{3,11,0},{1,0,0},{4,0,0},{3,0,0},{2,0,0},{6,0,0},{6,0,0},
         {2,0,0},{10,0,0},{6,0,0},{10,0,0},{4,0,0},{12,0,0},{-5,0,0},{5,10,0},{2,0,0},{7,0,0},{-5,0,0},{3,11,0},{4,0,0},{9,0,0},{1,-12,0},{3,0,0},{6,12,0}};
+    /// <summary>
+    /// Vyhodnotí odpovědi ("+" souhlas, "-" nesouhlas) podle tabulky zvolené verze. Odpověď i patří
+    /// k řádku i; záporné číslo škály počítá nesouhlas. Hrubý skór škály k se převede lineárně na
+    /// 1 až 9 (1 + 8 * hrubý / počet položek škály). Vrací 12 skórů, index k-1 pro škálu k.
+    /// </summary>
+    public static int[] Vyhodnot(string verze, List<string> hodnotyTvrzeni)
+    {
+        int[,] tabulka = null;
+        if (verze == "Verze A") { tabulka = verzeA; }
+        if (verze == "Verze B") { tabulka = verzeB; }
+        if (verze == "Zkrácená verze") { tabulka = verzeK; }
+        if (verze == "Kompletní verze") { tabulka = verzeC; }
+
+        int[] hrube = new int[12];
+        int[] polozky = new int[12];
+        for (int i = 0; i < tabulka.GetLength(0); i++)
+        {
+            for (int j = 0; j < tabulka.GetLength(1); j++)
+            {
+                int s = tabulka[i, j];
+                if (s == 0) { continue; }
+                polozky[Math.Abs(s) - 1]++;
+                if ((s > 0 && hodnotyTvrzeni[i] == "+") || (s < 0 && hodnotyTvrzeni[i] == "-"))
+                {
+                    hrube[Math.Abs(s) - 1]++;
+                }
+            }
+        }
+
+        int[] fpi = new int[12];
+        for (int k = 0; k < 12; k++)
+        {
+            fpi[k] = (int)Math.Floor(1 + 8.0 * hrube[k] / polozky[k] + 0.5); // půlky nahoru
+        }
+        return fpi;
+    }
 }
 }

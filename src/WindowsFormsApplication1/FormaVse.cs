@@ -55,6 +55,7 @@ namespace WindowsFormsApplication1
             // 
             // TabulkaVse
             // 
+            this.TabulkaVse.AllowUserToAddRows = false;
             this.TabulkaVse.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.TabulkaVse.ColumnHeadersVisible = false;
             this.TabulkaVse.Location = new Point(350, 61);
