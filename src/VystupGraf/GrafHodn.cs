@@ -50,109 +50,124 @@ namespace VystupGraf
       int pozor1 = 0;
       string[] radek1_2;
 
-      while ((radek1 = rdr1.ReadLine()) != null)
+      try
       {
-        // Row pozor1 follows the line number, so the file must have at most 12 lines, since the
-        // grid only has those 12 rows.
-        radek1_2 = radek1.Split(';');
+        while ((radek1 = rdr1.ReadLine()) != null)
+        {
+          // Row pozor1 follows the line number, so the file must have at most 12 lines, since the
+          // grid only has those 12 rows.
+          radek1_2 = radek1.Split(';');
 
-        // Tabulka fpi
-        VysledkyDat[0, pozor1].Value = radek1_2[0];
-        // Skala -
-        VysledkyDat[1, pozor1].Value = radek1_2[1];
-        // Skala +
-        VysledkyDat[11, pozor1].Value = radek1_2[2];
+          // Tabulka fpi
+          VysledkyDat[0, pozor1].Value = radek1_2[0];
+          // Skala -
+          VysledkyDat[1, pozor1].Value = radek1_2[1];
+          // Skala +
+          VysledkyDat[11, pozor1].Value = radek1_2[2];
 
-        pozor1++;
+          pozor1++;
+        }
       }
-
-      rdr1.Close();
+      finally
+      {
+        rdr1.Close();
+      }
 
       StreamReader rdr2 = new StreamReader(@"../data/charakt.csv", System.Text.Encoding.Default);
       String radek2;
       int pozor2 = 0;
       string[] radek2_2;
 
-      while ((radek2 = rdr2.ReadLine()) != null)
+      try
       {
-        radek2_2 = radek2.Split(';');
+        while ((radek2 = rdr2.ReadLine()) != null)
+        {
+          radek2_2 = radek2.Split(';');
 
-        // Row i of charakt.csv must describe scale i: the low-score text comes first and the
-        // high-score text second. More than 12 lines overflows the array.
-        charakt[pozor2, 0] = radek2_2[0];
-        charakt[pozor2, 1] = radek2_2[1];
+          // Row i of charakt.csv must describe scale i: the low-score text comes first and the
+          // high-score text second. More than 12 lines overflows the array.
+          charakt[pozor2, 0] = radek2_2[0];
+          charakt[pozor2, 1] = radek2_2[1];
 
-        pozor2++;
+          pozor2++;
+        }
       }
-
-      rdr2.Close();
+      finally
+      {
+        rdr2.Close();
+      }
 
       StreamReader rdr = new StreamReader(@"../data/mezivysl.csv", System.Text.Encoding.Default);
       String radek;
       int pozor = 1;
       string[] radek_2;
 
-      // Each line overwrites the client fields and scores, so the grid marks only the last line,
-      // while the list gets entries for every line.
-      while ((radek = rdr.ReadLine()) != null)
+      try
       {
-        radek_2 = radek.Split(';');
-
-        osobniCislo = (Convert.ToInt32(radek_2[0]));
-        jmenoKlienta = radek_2[1];
-        prijmeniKlienta = radek_2[2];
-        narozeni = radek_2[3];
-        pohlavi = radek_2[4];
-        verzeTestu = radek_2[5];
-
-        for (int i = 0; i < 12; i++)
+        // Each line overwrites the client fields and scores, so the grid marks only the last line,
+        // while the list gets entries for every line.
+        while ((radek = rdr.ReadLine()) != null)
         {
-          // Scores start at field 7, and field 6 is never read. A line needs at least 19 fields,
-          // and a non-numeric score throws a FormatException.
-          vyslFPI[i] = Convert.ToInt32(radek_2[i + 7]);
+          radek_2 = radek.Split(';');
+
+          osobniCislo = (Convert.ToInt32(radek_2[0]));
+          jmenoKlienta = radek_2[1];
+          prijmeniKlienta = radek_2[2];
+          narozeni = radek_2[3];
+          pohlavi = radek_2[4];
+          verzeTestu = radek_2[5];
+
+          for (int i = 0; i < 12; i++)
+          {
+            // Scores start at field 7, and field 6 is never read. A line needs at least 19 fields,
+            // and a non-numeric score throws a FormatException.
+            vyslFPI[i] = Convert.ToInt32(radek_2[i + 7]);
+          }
+
+          AtributyLB.Items.Add("ID: " + radek_2[0]);
+          AtributyLB.Items.Add("Jméno: " + radek_2[1] + " " + radek_2[2]);
+          AtributyLB.Items.Add("Datum narození: " + radek_2[3]);
+          AtributyLB.Items.Add("Verze: " + radek_2[5]);
+          AtributyLB.Items.Add("Datum zpracování: " + DateTime.Now);
+          AtributyLB.Items.Add(Environment.NewLine);
+
+          for (poz = 0; poz <= 11; poz++)
+          {
+            AtributyLB.Items.Add("FPI" + (poz + 1) + ": " + radek_2[poz + 7]);
+            // Scores 1–3 add the minus-pole description, 7–9 the plus pole, and 4–6 add no text.
+            // This matches the green middle columns.
+            if (Convert.ToInt32(radek_2[poz + 7]) < 4)
+            {
+              AtributyLB.Items.Add(charakt[poz, 0]);
+              AtributyLB.Items.Add(Environment.NewLine);
+            }
+            if (Convert.ToInt32(radek_2[poz + 7]) > 6)
+            {
+              AtributyLB.Items.Add(charakt[poz, 1]);
+              AtributyLB.Items.Add(Environment.NewLine);
+            }
+          }
+
         }
 
-        AtributyLB.Items.Add("ID: " + radek_2[0]);
-        AtributyLB.Items.Add("Jméno: " + radek_2[1] + " " + radek_2[2]);
-        AtributyLB.Items.Add("Datum narození: " + radek_2[3]);
-        AtributyLB.Items.Add("Verze: " + radek_2[5]);
-        AtributyLB.Items.Add("Datum zpracování: " + DateTime.Now);
-        AtributyLB.Items.Add(Environment.NewLine);
-
-        for (poz = 0; poz <= 11; poz++)
+        for (poz = 0; poz < 12; poz++)
         {
-          AtributyLB.Items.Add("FPI" + (poz + 1) + ": " + radek_2[poz + 7]);
-          // Scores 1–3 add the minus-pole description, 7–9 the plus pole, and 4–6 add no text.
-          // This matches the green middle columns.
-          if (Convert.ToInt32(radek_2[poz + 7]) < 4)
-          {
-            AtributyLB.Items.Add(charakt[poz, 0]);
-            AtributyLB.Items.Add(Environment.NewLine);
-          }
-          if (Convert.ToInt32(radek_2[poz + 7]) > 6)
-          {
-            AtributyLB.Items.Add(charakt[poz, 1]);
-            AtributyLB.Items.Add(Environment.NewLine);
-          }
+          // Column = score + 1, because the first grid column holds the FPI label and the second the
+          // minus scale: a score of 1 lands in column "1" (index 2), and a score of 9 lands in
+          // column "9" (index 10). A score outside 1–9 lands on a label, scale or "Body" column, or
+          // throws.
+          VysledkyDat[vyslFPI[poz] + pozor, poz].Style.BackColor = System.Drawing.Color.LightCoral;
+          VysledkyDat[12, poz].Value = vyslFPI[poz];
         }
-
       }
-
-      for (poz = 0; poz < 12; poz++)
+      finally
       {
-        // Column = score + 1, because the first grid column holds the FPI label and the second the
-        // minus scale: a score of 1 lands in column "1" (index 2), and a score of 9 lands in
-        // column "9" (index 10). A score outside 1–9 lands on a label, scale or "Body" column, or
-        // throws.
-        VysledkyDat[vyslFPI[poz] + pozor, poz].Style.BackColor = System.Drawing.Color.LightCoral;
-        VysledkyDat[12, poz].Value = vyslFPI[poz];
+        rdr.Close();
+
+        // The intermediate file is deleted after reading, also when reading fails, so opening this
+        // window a second time with no new file fails in the StreamReader constructor.
+        File.Delete(@"../data/mezivysl.csv");
       }
-
-      rdr.Close();
-
-      // The intermediate file is deleted after reading, so opening this window a second time with
-      // no new file fails in the StreamReader constructor.
-      File.Delete(@"../data/mezivysl.csv");
     }
 
     [DllImport("gdi32.dll", CharSet = CharSet.Auto, SetLastError = true, ExactSpelling = true)]
@@ -169,27 +184,28 @@ namespace VystupGraf
       dg.Refresh();
       dg.Select();
 
-      Graphics dgVypln = dg.CreateGraphics();
-      Image img = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height, dgVypln);
-      Graphics obraz = Graphics.FromImage(img);
-
-      // The bitmap's DC is the target and the grid's screen DC is the source. The capture copies
-      // what is visible on screen, so covered parts of the grid come out as whatever lies over
-      // them.
-      IntPtr sDC = obraz.GetHdc();
-      IntPtr tDC = dgVypln.GetHdc();
-
-      BitBlt(sDC, 0, 0, dg.ClientSize.Width, dg.ClientSize.Height, tDC, 0, 0, SRC); // x, y
-      dgVypln.ReleaseHdc(tDC);
-      obraz.ReleaseHdc(sDC);
-
-      // An empty path only captures the image and does not save it.
-      if (cestaSouboru == "")
+      using (Graphics dgVypln = dg.CreateGraphics())
+      using (Image img = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height, dgVypln))
+      using (Graphics obraz = Graphics.FromImage(img))
       {
-        return;
-      }
+        // The bitmap's DC is the target and the grid's screen DC is the source. The capture copies
+        // what is visible on screen, so covered parts of the grid come out as whatever lies over
+        // them.
+        IntPtr sDC = obraz.GetHdc();
+        IntPtr tDC = dgVypln.GetHdc();
 
-      img.Save(cestaSouboru, System.Drawing.Imaging.ImageFormat.Png);
+        BitBlt(sDC, 0, 0, dg.ClientSize.Width, dg.ClientSize.Height, tDC, 0, 0, SRC); // x, y
+        dgVypln.ReleaseHdc(tDC);
+        obraz.ReleaseHdc(sDC);
+
+        // An empty path only captures the image and does not save it.
+        if (cestaSouboru == "")
+        {
+          return;
+        }
+
+        img.Save(cestaSouboru, System.Drawing.Imaging.ImageFormat.Png);
+      }
     }
 
     /// <summary>

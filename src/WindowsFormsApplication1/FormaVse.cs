@@ -219,9 +219,8 @@ namespace WindowsFormsApplication1
         //posunuti pozice zakliknuti na nasledujici tvrzeni
         private void PosunPozice()
         {
-            // pozice counts arrow presses from row 0 and is not updated when the current cell is
-            // changed by other means.
-            pozice = pozice + 1;
+            // dalsi radek za prave zodpovezenym, i kdyz byl vybran mysi
+            pozice = TabulkaVse.CurrentCell.RowIndex + 1;
 
             // On the last row the cursor stays where it is and is not moved past the end of the
             // table.
