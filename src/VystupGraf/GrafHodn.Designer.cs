@@ -239,7 +239,7 @@ namespace VystupGraf
       this.UlozObr.TabIndex = 6;
       this.UlozObr.Text = "Uložit obrázek";
       this.UlozObr.UseVisualStyleBackColor = true;
-      this.UlozObr.Click += new System.EventHandler(this.button2_Click);
+      this.UlozObr.Click += new System.EventHandler(this.UlozObr_Click);
       // 
       // AtributyLB
       // 
@@ -273,7 +273,7 @@ namespace VystupGraf
       this.ZavritTl.TabIndex = 10;
       this.ZavritTl.Text = "Zavřít";
       this.ZavritTl.UseVisualStyleBackColor = true;
-      this.ZavritTl.Click += new System.EventHandler(this.button1_Click);
+      this.ZavritTl.Click += new System.EventHandler(this.ZavritTl_Click);
       // 
       // GrafHodn
       // 

@@ -211,7 +211,7 @@ namespace VystupGraf
     /// <summary>
     /// Konverze do formátu obrázku typu 'png'
     /// </summary>
-    private void button2_Click(object sender, EventArgs e)
+    private void UlozObr_Click(object sender, EventArgs e)
     {
       SaveFileDialog sfd5 = new SaveFileDialog();
 
@@ -260,7 +260,7 @@ namespace VystupGraf
       }
     }
 
-    private void button1_Click(object sender, EventArgs e)
+    private void ZavritTl_Click(object sender, EventArgs e)
     {
       this.Close();
     }
