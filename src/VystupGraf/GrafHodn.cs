@@ -172,7 +172,7 @@ namespace VystupGraf
 
     [DllImport("gdi32.dll", CharSet = CharSet.Auto, SetLastError = true, ExactSpelling = true)]
     private static extern bool BitBlt(IntPtr pHdc, int iX, int iY, int iWidth, int iHeight, IntPtr pHdcSource, int iXSource, int iYSource, int dw);
-    private const int SRC = 0x00CC0020;
+    private const int SRCCOPY = 0x00CC0020;
 
     /// <summary>
     /// Převede obraz z dataGridView do formátu bitmapy
@@ -191,12 +191,12 @@ namespace VystupGraf
         // The bitmap's DC is the target and the grid's screen DC is the source. The capture copies
         // what is visible on screen, so covered parts of the grid come out as whatever lies over
         // them.
-        IntPtr sDC = obraz.GetHdc();
-        IntPtr tDC = dgVypln.GetHdc();
+        IntPtr cilDC = obraz.GetHdc();
+        IntPtr zdrojDC = dgVypln.GetHdc();
 
-        BitBlt(sDC, 0, 0, dg.ClientSize.Width, dg.ClientSize.Height, tDC, 0, 0, SRC); // x, y
-        dgVypln.ReleaseHdc(tDC);
-        obraz.ReleaseHdc(sDC);
+        BitBlt(cilDC, 0, 0, dg.ClientSize.Width, dg.ClientSize.Height, zdrojDC, 0, 0, SRCCOPY); // x, y
+        dgVypln.ReleaseHdc(zdrojDC);
+        obraz.ReleaseHdc(cilDC);
 
         // An empty path only captures the image and does not save it.
         if (cestaSouboru == "")
