@@ -47,25 +47,25 @@ namespace VystupGraf
 
       StreamReader rdr1 = new StreamReader(@"../data/tabulka.csv", System.Text.Encoding.Default);
       String radek1;
-      int pozor1 = 0;
-      string[] radek1_2;
+      int pozice1 = 0;
+      string[] casti1;
 
       try
       {
         while ((radek1 = rdr1.ReadLine()) != null)
         {
-          // Row pozor1 follows the line number, so the file must have at most 12 lines, since the
+          // Row pozice1 follows the line number, so the file must have at most 12 lines, since the
           // grid only has those 12 rows.
-          radek1_2 = radek1.Split(';');
+          casti1 = radek1.Split(';');
 
           // Tabulka fpi
-          VysledkyDat[0, pozor1].Value = radek1_2[0];
+          VysledkyDat[0, pozice1].Value = casti1[0];
           // Skala -
-          VysledkyDat[1, pozor1].Value = radek1_2[1];
+          VysledkyDat[1, pozice1].Value = casti1[1];
           // Skala +
-          VysledkyDat[11, pozor1].Value = radek1_2[2];
+          VysledkyDat[11, pozice1].Value = casti1[2];
 
-          pozor1++;
+          pozice1++;
         }
       }
       finally
@@ -75,21 +75,21 @@ namespace VystupGraf
 
       StreamReader rdr2 = new StreamReader(@"../data/charakt.csv", System.Text.Encoding.Default);
       String radek2;
-      int pozor2 = 0;
-      string[] radek2_2;
+      int pozice2 = 0;
+      string[] casti2;
 
       try
       {
         while ((radek2 = rdr2.ReadLine()) != null)
         {
-          radek2_2 = radek2.Split(';');
+          casti2 = radek2.Split(';');
 
           // Row i of charakt.csv must describe scale i: the low-score text comes first and the
           // high-score text second. More than 12 lines overflows the array.
-          charakt[pozor2, 0] = radek2_2[0];
-          charakt[pozor2, 1] = radek2_2[1];
+          charakt[pozice2, 0] = casti2[0];
+          charakt[pozice2, 1] = casti2[1];
 
-          pozor2++;
+          pozice2++;
         }
       }
       finally
@@ -99,8 +99,8 @@ namespace VystupGraf
 
       StreamReader rdr = new StreamReader(@"../data/mezivysl.csv", System.Text.Encoding.Default);
       String radek;
-      int pozor = 1;
-      string[] radek_2;
+      int posun = 1;
+      string[] casti;
 
       try
       {
@@ -108,40 +108,40 @@ namespace VystupGraf
         // while the list gets entries for every line.
         while ((radek = rdr.ReadLine()) != null)
         {
-          radek_2 = radek.Split(';');
+          casti = radek.Split(';');
 
-          osobniCislo = (Convert.ToInt32(radek_2[0]));
-          jmenoKlienta = radek_2[1];
-          prijmeniKlienta = radek_2[2];
-          narozeni = radek_2[3];
-          pohlavi = radek_2[4];
-          verzeTestu = radek_2[5];
+          osobniCislo = Convert.ToInt32(casti[0]);
+          jmenoKlienta = casti[1];
+          prijmeniKlienta = casti[2];
+          narozeni = casti[3];
+          pohlavi = casti[4];
+          verzeTestu = casti[5];
 
           for (int i = 0; i < 12; i++)
           {
             // Scores start at field 7, and field 6 is never read. A line needs at least 19 fields,
             // and a non-numeric score throws a FormatException.
-            vyslFPI[i] = Convert.ToInt32(radek_2[i + 7]);
+            vyslFPI[i] = Convert.ToInt32(casti[i + 7]);
           }
 
-          AtributyLB.Items.Add("ID: " + radek_2[0]);
-          AtributyLB.Items.Add("Jméno: " + radek_2[1] + " " + radek_2[2]);
-          AtributyLB.Items.Add("Datum narození: " + radek_2[3]);
-          AtributyLB.Items.Add("Verze: " + radek_2[5]);
+          AtributyLB.Items.Add("ID: " + casti[0]);
+          AtributyLB.Items.Add("Jméno: " + casti[1] + " " + casti[2]);
+          AtributyLB.Items.Add("Datum narození: " + casti[3]);
+          AtributyLB.Items.Add("Verze: " + casti[5]);
           AtributyLB.Items.Add("Datum zpracování: " + DateTime.Now);
           AtributyLB.Items.Add(Environment.NewLine);
 
           for (poz = 0; poz <= 11; poz++)
           {
-            AtributyLB.Items.Add("FPI" + (poz + 1) + ": " + radek_2[poz + 7]);
+            AtributyLB.Items.Add("FPI" + (poz + 1) + ": " + casti[poz + 7]);
             // Scores 1–3 add the minus-pole description, 7–9 the plus pole, and 4–6 add no text.
             // This matches the green middle columns.
-            if (Convert.ToInt32(radek_2[poz + 7]) < 4)
+            if (Convert.ToInt32(casti[poz + 7]) < 4)
             {
               AtributyLB.Items.Add(charakt[poz, 0]);
               AtributyLB.Items.Add(Environment.NewLine);
             }
-            if (Convert.ToInt32(radek_2[poz + 7]) > 6)
+            if (Convert.ToInt32(casti[poz + 7]) > 6)
             {
               AtributyLB.Items.Add(charakt[poz, 1]);
               AtributyLB.Items.Add(Environment.NewLine);
@@ -156,7 +156,7 @@ namespace VystupGraf
           // minus scale: a score of 1 lands in column "1" (index 2), and a score of 9 lands in
           // column "9" (index 10). A score outside 1–9 lands on a label, scale or "Body" column, or
           // throws.
-          VysledkyDat[vyslFPI[poz] + pozor, poz].Style.BackColor = System.Drawing.Color.LightCoral;
+          VysledkyDat[vyslFPI[poz] + posun, poz].Style.BackColor = System.Drawing.Color.LightCoral;
           VysledkyDat[12, poz].Value = vyslFPI[poz];
         }
       }
@@ -213,14 +213,14 @@ namespace VystupGraf
     /// </summary>
     private void UlozObr_Click(object sender, EventArgs e)
     {
-      SaveFileDialog sfd5 = new SaveFileDialog();
+      SaveFileDialog sfd = new SaveFileDialog();
 
       try
       {
-        sfd5.Filter = @"PNG File (*.png)|*.png"; // kvůli příponě
-        sfd5.FileName = @"obrázek.png";
+        sfd.Filter = @"PNG File (*.png)|*.png"; // kvůli příponě
+        sfd.FileName = @"obrázek.png";
 
-        if (sfd5.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
+        if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
         {
           return;
         }
@@ -231,7 +231,7 @@ namespace VystupGraf
         return;
       }
 
-      string FileNamePath = sfd5.FileName;
+      string FileNamePath = sfd.FileName;
 
       if (FileNamePath == "")
       {
@@ -245,14 +245,14 @@ namespace VystupGraf
 
     private void UlozLB_Click(object sender, System.EventArgs e)
     {
-      SaveFileDialog sfd4 = new SaveFileDialog();
-      sfd4.Filter = @"Word Documents (*.doc)|*.doc";
-      sfd4.FileName = "dokument.doc";
+      SaveFileDialog sfd = new SaveFileDialog();
+      sfd.Filter = @"Word Documents (*.doc)|*.doc";
+      sfd.FileName = "dokument.doc";
 
-      if (sfd4.ShowDialog() == DialogResult.OK)
+      if (sfd.ShowDialog() == DialogResult.OK)
       {
         // The file has a .doc name but holds plain UTF-8 text, one list item per line.
-        using (StreamWriter streamWriter = new StreamWriter(sfd4.FileName, false, System.Text.Encoding.UTF8))
+        using (StreamWriter streamWriter = new StreamWriter(sfd.FileName, false, System.Text.Encoding.UTF8))
         {
           foreach (Object item in this.AtributyLB.Items)
             streamWriter.Write(item.ToString() + Environment.NewLine);
